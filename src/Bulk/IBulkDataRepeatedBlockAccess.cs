@@ -3,10 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Bulk
 {
-    /// <summary>
-    /// This shares its Guid with IBulkDataRandomAccess.
-    /// </summary>
-    [Guid("FCDE051A-DF69-479e-A2DB-944C3EE1F3C2"), 
+    [Guid("9AE4CEC8-5C5E-418e-AF3A-1F5031017D41"), 
      ComVisible(true), 
      InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IBulkDataRepeatedBlockAccess : IBulkData

@@ -1,7 +1,7 @@
 namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Repository
 {
     // This GUID uniquely identifies the interface.
-    [System.Runtime.InteropServices.Guid("4261C21E-7C06-42a9-AF20-0A19625C6697")]
+    [System.Runtime.InteropServices.Guid("7B1AAC78-3F2B-44fe-997D-94275479D19F")]
 
     public interface IDataAnnotateObjectsConstruction
     {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Xunit;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.Bulk;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
@@ -57,6 +58,17 @@ namespace DataAccess.Tests
             Assert.Equal(Enumerable.Range(0, singles.Length), singles.Select(n => codes[n]));
             Assert.Equal(singles.Length, codes.Values.Count(v => v >= 0 && v < codes["OffsetDefOnlyVRList"]));
             AssertLegacyCodesRunFromOffset(codes, "OW_OB", "US_SS", "US_SS_OW", "Wildcard");
+        }
+
+        [Fact]
+        public void EachInterfaceHasItsOwnInterfaceId()
+        {
+            var repeated = typeof(IDataObject).Assembly.GetTypes()
+                .Where(t => t.IsInterface && t.IsDefined(typeof(GuidAttribute), false))
+                .GroupBy(t => t.GUID)
+                .Where(g => g.Count() > 1)
+                .Select(g => String.Join(" = ", g.Select(t => t.Name).OrderBy(n => n)));
+            Assert.Empty(repeated);
         }
 
         [Theory]
