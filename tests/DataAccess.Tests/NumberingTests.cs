@@ -63,7 +63,7 @@ namespace DataAccess.Tests
         [Fact]
         public void EachInterfaceHasItsOwnInterfaceId()
         {
-            var repeated = typeof(IDataObject).Assembly.GetTypes()
+            IEnumerable<String> repeated = typeof(IDataObject).Assembly.GetTypes()
                 .Where(t => t.IsInterface && t.IsDefined(typeof(GuidAttribute), false))
                 .GroupBy(t => t.GUID)
                 .Where(g => g.Count() > 1)
