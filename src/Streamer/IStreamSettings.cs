@@ -5,14 +5,14 @@ namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Streamer
 
     public interface IStreamSettings
     {
-        /// <summary>
-        /// LowestObjectType is a type name string.
-        /// </summary>
         bool IsStreamingIBulkData
         {
             get; set;
         }
 
+        /// <summary>
+        /// LowestObjectType is a type name string.
+        /// </summary>
         string LowestObjectType
         {
             get; set;
